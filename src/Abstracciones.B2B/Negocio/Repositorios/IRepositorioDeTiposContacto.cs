@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using Dalrazo.Filtros;
+
+namespace Dalrazo.Api.Abstracciones.B2B.Repositorios {
+	/// <summary>El repositorio... Proporciona una serie de datos que se utilizan de consulta.</summary>
+	public interface IRepositorioDeTiposContacto {
+		/// <summary>Este método retornará la lista de tipos de contacto...</summary>
+		/// <param name="p_condicion">Permite... por el sistema de condiciones.</param>
+		/// <param name="p_orden">Permite ordenar la búsqueda.</param>
+		/// <param name="p_pagina">indica la página que se retornará. Si el valor es null se retornará la primera página. Defecto = Null.</param>
+		/// <param name="p_elementos">indica el número de elementos por página. Si el valor es null se retornará todos los elemetos disponibles en la página. Defecto = Null.</param>
+		/// <returns>Retornará la información solicitada de forma mútiple</returns>
+		/// <exception cref="ApplicationException">Si ha habido algún error a nivel de datos o reglas de negocio etc.</exception>
+		/// <exception cref="Dalrazo.Comun.DalrazoException">Si ha habido algún error no controlado.</exception>
+		public IEnumerable<TipoContacto> DameLista(Condicion p_condicion, Ordenacion p_orden, int? p_pagina, int? p_elementos);
+
+		/// <summary>Este tipo contiene los datos relacionados con los tipos de contacto(B2B).</summary>
+		public record TipoContacto(string Contacto);
+	}
+}

@@ -1,0 +1,344 @@
+using System.Runtime.Serialization;
+using Modelos = Dalrazo.Modelos;
+using static Dalrazo.Api.Abstracciones.B2B.CasosDeUso.PedidosVenta.IPedidosVentaCrea;
+
+namespace Dalrazo.Api.Abstracciones.B2B.CasosDeUso.PedidosVenta;
+
+public interface IPedidosVentaCrea {
+  Pedido Ejecuta(
+      string p_empgrupo_cod,
+      string p_emp_cod,
+      bool p_auditar,
+      string p_ggpedtip_cod,
+      int p_ggclipr_cod,
+      DateTime? p_f_pedido,
+      string p_ggestado_cod,
+      string p_ggmenvio_cod,
+      PedidoPortPag p_portpag,
+      string p_atte,
+      string p_su_ref_ped,
+      string p_comentario,
+      PedidoDireccionEnvio p_dirEnvio,
+      PedidoDireccionFactura p_dirFactura,
+      PedidoLinea[] p_lineas);
+
+  public enum PedidoPortPag {
+    [EnumMember(Value = "PAGADOS")]
+    Pagados = 0,
+
+    [EnumMember(Value = "DEBIDOS")]
+    Debidos = 1,
+
+    [EnumMember(Value = "CARGADOS")]
+    Cargados = 2,
+
+    [EnumMember(Value = "SIN-DETERMINAR")]
+    Sin_determinar = 3
+  }
+
+  public class PedidoDireccionEnvio {
+    public string? Rsocdir_cod { get; init; }
+    public string? Rsocdir_nom { get; init; }
+    public string? Dir { get; init; }
+    public string? Cod_postal { get; init; }
+    public string? Poblac_cod { get; init; }
+    public string? Poblac_nom { get; init; }
+    public string? Provi_cod { get; init; }
+    public string? Provi_nom { get; init; }
+    public string? Paises_cod { get; init; }
+    public string? Paises_nom { get; init; }
+    public string? Telefono { get; init; }
+    public Modelos.Email? Email { get; init; }
+    public string? Telefax { get; init; }
+
+    public PedidoDireccionEnvio(
+        string? p_rsocdir_cod,
+        string? p_rsocdir_nom,
+        string? p_dir,
+        string? p_cod_postal,
+        string? p_poblac_cod,
+        string? p_poblac_nom,
+        string? p_provi_cod,
+        string? p_provi_nom,
+        string? p_paises_cod,
+        string? p_paises_nom,
+        string? p_telefono,
+        Modelos.Email? p_email,
+        string? p_telefax) {
+      Rsocdir_cod = p_rsocdir_cod;
+      Rsocdir_nom = p_rsocdir_nom;
+      Dir = p_dir;
+      Cod_postal = p_cod_postal;
+      Poblac_cod = p_poblac_cod;
+      Poblac_nom = p_poblac_nom;
+      Provi_cod = p_provi_cod;
+      Provi_nom = p_provi_nom;
+      Paises_cod = p_paises_cod;
+      Paises_nom = p_paises_nom;
+      Telefono = p_telefono;
+      Email = p_email;
+      Telefax = p_telefax;
+    }
+
+    public void Deconstruct(out string? p_rsocdir_cod, out string? p_rsocdir_nom, out string? p_dir, out string? p_cod_postal, out string? p_poblac_cod, out string? p_poblac_nom, out string? p_provi_cod, out string? p_provi_nom, out string? p_paises_cod, out string? p_paises_nom, out string? p_telefono, out Modelos.Email? p_email, out string? p_telefax) {
+      p_rsocdir_cod = Rsocdir_cod;
+      p_rsocdir_nom = Rsocdir_nom;
+      p_dir = Dir;
+      p_cod_postal = Cod_postal;
+      p_poblac_cod = Poblac_cod;
+      p_poblac_nom = Poblac_nom;
+      p_provi_cod = Provi_cod;
+      p_provi_nom = Provi_nom;
+      p_paises_cod = Paises_cod;
+      p_paises_nom = Paises_nom;
+      p_telefono = Telefono;
+      p_email = Email;
+      p_telefax = Telefax;
+    }
+  }
+
+  public class PedidoDireccionFactura {
+    public string? Rsocdir_cod { get; init; }
+    public string? Rsocdir_nom { get; init; }
+    public string? Dir { get; init; }
+    public string? Cod_postal { get; init; }
+    public string? Poblac_cod { get; init; }
+    public string? Poblac_nom { get; init; }
+    public string? Provi_cod { get; init; }
+    public string? Provi_nom { get; init; }
+    public string? Paises_cod { get; init; }
+    public string? Paises_nom { get; init; }
+    public string? Telefono { get; init; }
+    public Modelos.Email? Email { get; init; }
+    public string? Telefax { get; init; }
+
+    public PedidoDireccionFactura(
+          string? p_rsocdir_cod,
+          string? p_rsocdir_nom,
+          string? p_dir,
+          string? p_cod_postal,
+          string? p_poblac_cod,
+          string? p_poblac_nom,
+          string? p_provi_cod,
+          string? p_provi_nom,
+          string? p_paises_cod,
+          string? p_paises_nom,
+          string? p_telefono,
+          Modelos.Email? p_email,
+          string? p_telefax) {
+      Rsocdir_cod = p_rsocdir_cod;
+      Rsocdir_nom = p_rsocdir_nom;
+      Dir = p_dir;
+      Cod_postal = p_cod_postal;
+      Poblac_cod = p_poblac_cod;
+      Poblac_nom = p_poblac_nom;
+      Provi_cod = p_provi_cod;
+      Provi_nom = p_provi_nom;
+      Paises_cod = p_paises_cod;
+      Paises_nom = p_paises_nom;
+      Telefono = p_telefono;
+      Email = p_email;
+      Telefax = p_telefax;
+    }
+
+    public void Deconstruct(out string? p_rsocdir_cod, out string? p_rsocdir_nom, out string? p_dir, out string? p_cod_postal, out string? p_poblac_cod, out string? p_poblac_nom, out string? p_provi_cod, out string? p_provi_nom, out string? p_paises_cod, out string? p_paises_nom, out string? p_telefono, out Modelos.Email? p_email, out string? p_telefax) {
+      p_rsocdir_cod = Rsocdir_cod;
+      p_rsocdir_nom = Rsocdir_nom;
+      p_dir = Dir;
+      p_cod_postal = Cod_postal;
+      p_poblac_cod = Poblac_cod;
+      p_poblac_nom = Poblac_nom;
+      p_provi_cod = Provi_cod;
+      p_provi_nom = Provi_nom;
+      p_paises_cod = Paises_cod;
+      p_paises_nom = Paises_nom;
+      p_telefono = Telefono;
+      p_email = Email;
+      p_telefax = Telefax;
+    }
+  }
+
+  public class PedidoLinea {
+    public PedidoLinea(
+        string p_gaart_cod,
+        string? p_descrip,
+        string p_gaalmnom_cod,
+        decimal p_c_uni1,
+        decimal? p_pr_precio,
+        decimal? p_pj_dtomed,
+        string? p_motivo,
+        DateTime? p_f_entrprev) {
+      Gaart_cod = p_gaart_cod;
+      Descrip = p_descrip;
+      Gaalmnom_cod = p_gaalmnom_cod;
+      C_uni1 = p_c_uni1;
+      Pr_precio = p_pr_precio;
+      Pj_dtomed = p_pj_dtomed;
+      Motivo = p_motivo;
+      F_entrprev = p_f_entrprev;
+    }
+
+    public string Gaart_cod { get; init; }
+    public string? Descrip { get; init; }
+    public string Gaalmnom_cod { get; init; }
+    public decimal C_uni1 { get; init; }
+    public decimal? Pr_precio { get; init; }
+    public decimal? Pj_dtomed { get; init; }
+    public string? Motivo { get; init; }
+    public DateTime? F_entrprev { get; init; }
+
+    public void Deconstruct(out string p_gaart_cod, out string? p_descrip, out string p_gaalmnom_cod, out decimal p_c_uni1, out decimal? p_pr_precio, out decimal? p_pj_dtomed, out string? p_motivo, out DateTime? p_f_entrprev) {
+      p_gaart_cod = Gaart_cod;
+      p_descrip = Descrip;
+      p_gaalmnom_cod = Gaalmnom_cod;
+      p_c_uni1 = C_uni1;
+      p_pr_precio = Pr_precio;
+      p_pj_dtomed = Pj_dtomed;
+      p_motivo = Motivo;
+      p_f_entrprev = F_entrprev;
+    }
+  }
+
+  public class Pedido {
+    public enum PedidoPortPag {
+      [EnumMember(Value = "PAGADOS")]
+      Pagados = 0,
+
+      [EnumMember(Value = "DEBIDOS")]
+      Debidos = 1,
+
+      [EnumMember(Value = "CARGADOS")]
+      Cargados = 2,
+
+      [EnumMember(Value = "SIN-DETERMINAR")]
+      Sin_determinar = 3
+    }
+
+    public Pedido(
+        string p_ggpedtip_cod,
+        string p_ggpedtip_des,
+        int p_n_pedido,
+        int p_ggclipr_cod,
+        string p_ggclipr_nom,
+        int? p_gvagente_cod,
+        string p_gvagente_nom,
+        DateTime p_f_pedido,
+        string p_ggestado_cod,
+        string p_ggestado_des,
+        string p_rsocial_cod,
+        string p_rsocial_nom,
+        string p_monedas_cod,
+        string p_monedas_des,
+        string p_ggmenvio_cod,
+        string p_ggmenvio_des,
+        PedidoPortPag p_portpag,
+        string p_atte,
+        decimal p_importe_lineas,
+        decimal p_importe_dto,
+        decimal p_importe_impu,
+        decimal p_importe_total,
+        string p_hist_sn,
+        string p_su_ref_ped,
+        string p_clasifCli1,
+        string p_clasifCli2,
+        string p_clasifCli3,
+        string p_comentario,
+        decimal p_importe_rec,
+        string p_monedas_iso) {
+      Ggpedtip_cod = p_ggpedtip_cod;
+      Ggpedtip_des = p_ggpedtip_des;
+      N_pedido = p_n_pedido;
+      Ggclipr_cod = p_ggclipr_cod;
+      Ggclipr_nom = p_ggclipr_nom;
+      Gvagente_cod = p_gvagente_cod;
+      Gvagente_nom = p_gvagente_nom;
+      F_pedido = p_f_pedido;
+      Ggestado_cod = p_ggestado_cod;
+      Ggestado_des = p_ggestado_des;
+      Rsocial_cod = p_rsocial_cod;
+      Rsocial_nom = p_rsocial_nom;
+      Monedas_cod = p_monedas_cod;
+      Monedas_des = p_monedas_des;
+      Ggmenvio_cod = p_ggmenvio_cod;
+      Ggmenvio_des = p_ggmenvio_des;
+      Portpag = p_portpag;
+      Atte = p_atte;
+      Importe_lineas = p_importe_lineas;
+      Importe_dto = p_importe_dto;
+      Importe_impu = p_importe_impu;
+      Importe_total = p_importe_total;
+      Hist_sn = p_hist_sn;
+      Su_ref_ped = p_su_ref_ped;
+      ClasifCli1 = p_clasifCli1;
+      ClasifCli2 = p_clasifCli2;
+      ClasifCli3 = p_clasifCli3;
+      Comentario = p_comentario;
+      Importe_rec = p_importe_rec;
+      Monedas_iso = p_monedas_iso;
+    }
+
+    public string Ggpedtip_cod { get; init; }
+    public string Ggpedtip_des { get; init; }
+    public int N_pedido { get; init; }
+    public int Ggclipr_cod { get; init; }
+    public string Ggclipr_nom { get; init; }
+    public int? Gvagente_cod { get; init; }
+    public string Gvagente_nom { get; init; }
+    public DateTime F_pedido { get; init; }
+    public string Ggestado_cod { get; init; }
+    public string Ggestado_des { get; init; }
+    public string Rsocial_cod { get; init; }
+    public string Rsocial_nom { get; init; }
+    public string Monedas_cod { get; init; }
+    public string Monedas_des { get; init; }
+    public string Ggmenvio_cod { get; init; }
+    public string Ggmenvio_des { get; init; }
+    public PedidoPortPag Portpag { get; init; }
+    public string Atte { get; init; }
+    public decimal Importe_lineas { get; init; }
+    public decimal Importe_dto { get; init; }
+    public decimal Importe_impu { get; init; }
+    public decimal Importe_total { get; init; }
+    public string Hist_sn { get; init; }
+    public string Su_ref_ped { get; init; }
+    public string ClasifCli1 { get; init; }
+    public string ClasifCli2 { get; init; }
+    public string ClasifCli3 { get; init; }
+    public string Comentario { get; init; }
+    public decimal Importe_rec { get; init; }
+    public string Monedas_iso { get; init; }
+
+    public void Deconstruct(out string p_ggpedtip_cod, out string p_ggpedtip_des, out int p_n_pedido, out int p_ggclipr_cod, out string p_ggclipr_nom, out int? p_gvagente_cod, out string p_gvagente_nom, out DateTime p_f_pedido, out string p_ggestado_cod, out string p_ggestado_des, out string p_rsocial_cod, out string p_rsocial_nom, out string p_monedas_cod, out string p_monedas_des, out string p_ggmenvio_cod, out string p_ggmenvio_des, out PedidoPortPag p_portpag, out string p_atte, out decimal p_importe_lineas, out decimal p_importe_dto, out decimal p_importe_impu, out decimal p_importe_total, out string p_hist_sn, out string p_su_ref_ped, out string p_clasifCli1, out string p_clasifCli2, out string p_clasifCli3, out string p_comentario, out decimal p_importe_rec, out string p_monedas_iso) {
+      p_ggpedtip_cod = Ggpedtip_cod;
+      p_ggpedtip_des = Ggpedtip_des;
+      p_n_pedido = N_pedido;
+      p_ggclipr_cod = Ggclipr_cod;
+      p_ggclipr_nom = Ggclipr_nom;
+      p_gvagente_cod = Gvagente_cod;
+      p_gvagente_nom = Gvagente_nom;
+      p_f_pedido = F_pedido;
+      p_ggestado_cod = Ggestado_cod;
+      p_ggestado_des = Ggestado_des;
+      p_rsocial_cod = Rsocial_cod;
+      p_rsocial_nom = Rsocial_nom;
+      p_monedas_cod = Monedas_cod;
+      p_monedas_des = Monedas_des;
+      p_ggmenvio_cod = Ggmenvio_cod;
+      p_ggmenvio_des = Ggmenvio_des;
+      p_portpag = Portpag;
+      p_atte = Atte;
+      p_importe_lineas = Importe_lineas;
+      p_importe_dto = Importe_dto;
+      p_importe_impu = Importe_impu;
+      p_importe_total = Importe_total;
+      p_hist_sn = Hist_sn;
+      p_su_ref_ped = Su_ref_ped;
+      p_clasifCli1 = ClasifCli1;
+      p_clasifCli2 = ClasifCli2;
+      p_clasifCli3 = ClasifCli3;
+      p_comentario = Comentario;
+      p_importe_rec = Importe_rec;
+      p_monedas_iso = Monedas_iso;
+    }
+  }
+}

@@ -1,0 +1,215 @@
+using System.Runtime.Serialization;
+
+namespace Dalrazo.Api.Abstracciones.B2B.CasosDeUso.Filtros;
+
+public interface IFiltrosPedidoDameLista
+{
+    AgrupacionFiltro[] Ejecuta (
+        string p_empgrupo_cod,
+        string p_emp_cod
+    );
+    
+    public class AgrupacionFiltro
+    {
+        public string Agrupacion { get; init; }
+        public Filtro[] Filtros { get; init; }
+    
+        public AgrupacionFiltro (
+            string p_agrupacion,
+            Filtro[] p_filtros
+        )
+        {
+            Agrupacion = p_agrupacion;
+            Filtros = p_filtros;
+        }
+    
+        public void Deconstruct (
+            out string p_agrupacion,
+            out Filtro[] p_filtros
+        )
+        {
+            p_agrupacion = Agrupacion;
+            p_filtros = Filtros;
+        }
+        
+        public class Filtro
+        {
+            public string Campo { get; init; }
+            public OtrosCamposLista[] OtrosCampos { get; init; }
+            public string Descripcion { get; init; }
+            public FiltrosPedidoTipo Tipo { get; init; }
+            public int? N_digitos { get; init; }
+            public int? N_decim { get; init; }
+            public string Campo_pad { get; init; }
+            public FiltrosPedidoFormato Formato { get; init; }
+            public float? ValorMaximo { get; init; }
+            public Valor[] Valores { get; init; }
+    
+            public Filtro (
+                string p_campo,
+                OtrosCamposLista[] p_otrosCampos,
+                string p_descripcion,
+                FiltrosPedidoTipo p_tipo,
+                int? p_n_digitos,
+                int? p_n_decim,
+                string p_campo_pad,
+                FiltrosPedidoFormato p_formato,
+                float? p_valorMaximo,
+                Valor[] p_valores
+            )
+            {
+                Campo = p_campo;
+                OtrosCampos = p_otrosCampos;
+                Descripcion = p_descripcion;
+                Tipo = p_tipo;
+                N_digitos = p_n_digitos;
+                N_decim = p_n_decim;
+                Campo_pad = p_campo_pad;
+                Formato = p_formato;
+                ValorMaximo = p_valorMaximo;
+                Valores = p_valores;
+            }
+    
+            public void Deconstruct (
+                out string p_campo,
+                out OtrosCamposLista[] p_otrosCampos,
+                out string p_descripcion,
+                out FiltrosPedidoTipo p_tipo,
+                out int? p_n_digitos,
+                out int? p_n_decim,
+                out string p_campo_pad,
+                out FiltrosPedidoFormato p_formato,
+                out float? p_valorMaximo,
+                out Valor[] p_valores
+            )
+            {
+                
+                p_campo = Campo;
+                p_otrosCampos = OtrosCampos;
+                p_descripcion = Descripcion;
+                p_tipo = Tipo;
+                p_n_digitos = N_digitos;
+                p_n_decim = N_decim;
+                p_campo_pad = Campo_pad;
+                p_formato = Formato;
+                p_valorMaximo = ValorMaximo;
+                p_valores = Valores;
+            }
+        
+            public class OtrosCamposLista
+            {
+                public string Campo { get; init; }
+                public string Descripcion { get; init; }
+                public FiltrosPedidoTipoOtros Tipo { get; init; }
+                public int N_digitos { get; init; }
+                public int N_decimales { get; init; }
+    
+                public OtrosCamposLista (
+                    string p_campo,
+                    string p_descripcion,
+                    FiltrosPedidoTipoOtros p_tipo,
+                    int p_n_digitos,
+                    int p_n_decimales
+                )
+                {
+                    Campo = p_campo;
+                    Descripcion = p_descripcion;
+                    Tipo = p_tipo;
+                    N_digitos = p_n_digitos;
+                    N_decimales = p_n_decimales;
+                }
+    
+                public void Deconstruct (
+                    out string p_campo,
+                    out string p_descripcion,
+                    out FiltrosPedidoTipoOtros p_tipo,
+                    out int p_n_digitos,
+                    out int p_n_decimales
+                )
+                {
+                    p_campo = Campo;
+                    p_descripcion = Descripcion;
+                    p_tipo = Tipo;
+                    p_n_digitos = N_digitos;
+                    p_n_decimales = N_decimales;
+                }
+            
+                public enum FiltrosPedidoTipoOtros
+                {
+                    [EnumMember(Value = "TEXTO")]
+                    Texto,     
+                    [EnumMember(Value = "NUMERO")]
+                    Numero,
+                    [EnumMember(Value = "IMPORTE")]
+                    Importe,
+                    [EnumMember(Value = "PORCENTAJE")]
+                    Porcentaje,
+                    [EnumMember(Value = "FECHA")]
+                    Fecha
+                }
+            }
+        
+            public class Valor
+            {
+                public string Cod { get; init; }
+                public string Descrip { get; init; }
+    
+                public Valor (
+                    string p_cod,
+                    string p_descrip
+                )
+                {
+                    Cod = p_cod;
+                    Descrip = p_descrip;
+                }
+    
+                public void Deconstruct (
+                    out string p_cod,
+                    out string p_descrip
+                )
+                {
+                    p_cod = Cod;
+                    p_descrip = Descrip;
+                }
+            }
+        
+            public enum FiltrosPedidoTipo
+            {
+                [EnumMember(Value = "TEXTO")]
+                Texto,     
+                [EnumMember(Value = "NUMERO")]
+                Numero,
+                [EnumMember(Value = "IMPORTE")]
+                Importe,
+                [EnumMember(Value = "PORCENTAJE")]
+                Porcentaje,
+                [EnumMember(Value = "FECHA")]
+                Fecha
+            }
+        
+            public enum FiltrosPedidoFormato
+            {
+                [EnumMember(Value = "DESDE-HASTA")]
+                Desde_hasta,
+                [EnumMember(Value = "LISTA")]
+                Lista,
+                [EnumMember(Value = "LISTA-PAGINADA")]
+                Lista_paginada,
+                [EnumMember(Value = "LISTA-SELECCION-UNICA")]
+                Lista_seleccion_unica,
+                [EnumMember(Value = "LISTA-SELECCION-UNICA-PAGINADA")]
+                Lista_seleccion_unica_paginada,
+                [EnumMember(Value = "LISTA-COMPACTA")]
+                Lista_compacta,
+                [EnumMember(Value = "LISTA-COMPACTA-PAGINADA")]
+                Lista_compacta_paginada,
+                [EnumMember(Value = "LISTA-COMPACTA-SELECCION-UNICA")]
+                Lista_compacta_seleccion_unica,
+                [EnumMember(Value = "LISTA-COMPACTA-SELECCION-UNICA-PAGINADA")]
+                Lista_compacta_seleccion_unica_paginada,
+                [EnumMember(Value = "LIBRE")]
+                Libre
+            }
+        }
+    }
+}

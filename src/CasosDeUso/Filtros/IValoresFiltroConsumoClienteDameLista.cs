@@ -1,0 +1,60 @@
+using System.Runtime.Serialization;
+using Dalrazo.Filtros;
+
+namespace Dalrazo.Api.Abstracciones.B2B.CasosDeUso.Filtros;
+
+public interface IValoresFiltroConsumoClienteDameLista
+{
+    ValorDeFiltro[] Ejecuta (
+        string p_empgrupo_cod,
+        string p_emp_cod,
+        Campo p_campo,
+        Condicion p_filtros,
+        int? p_pagina
+    );
+    
+    public class ValorDeFiltro
+    {
+        public string Cod { get; init; }
+        public string Descrip { get; init; }
+        public string Padre { get; init; }
+
+        public ValorDeFiltro (
+            string p_cod,
+            string p_descrip,
+            string p_padre
+        )
+        {
+            Cod = p_cod;
+            Descrip = p_descrip;
+            Padre = p_padre;
+        }
+
+        public void Deconstruct (
+            out string p_cod,
+            out string p_descrip,
+            out string p_padre
+        )
+        {
+            p_cod = Cod;
+            p_descrip = Descrip;
+            p_padre = Padre;
+        }
+    }
+    
+    public enum Campo
+    {
+        [EnumMember(Value = "clasifProd1")]
+        ClasifProd1,
+        [EnumMember(Value = "clasifProd2")]
+        ClasifProd2,
+        [EnumMember(Value = "clasifProd3")]
+        ClasifProd3,
+        [EnumMember(Value = "clasifProd4")]
+        ClasifProd4,
+        [EnumMember(Value = "clasifProd5")]
+        ClasifProd5,
+        [EnumMember(Value = "gaart_cod")]
+        Gaart_cod
+    }
+}

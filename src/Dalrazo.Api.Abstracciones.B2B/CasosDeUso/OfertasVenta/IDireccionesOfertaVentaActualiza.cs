@@ -1,0 +1,201 @@
+using System.Runtime.Serialization;
+using Dalrazo.Jsons.Modelos;
+
+namespace Dalrazo.Api.Abstracciones.B2B.CasosDeUso.OfertasVenta;
+
+/// <summary>
+/// DTO: datos de la dirección (Fac, Env) de la oferta de venta
+/// </summary>
+/// <remarks>
+/// Campos que el cliente suministra (todas las operaciones): todos, excepto Apl (será null) y Obs (no se acepta)
+/// Campos modificables mediante PATCH:
+///     rsocdir_cod: Para direcciones comunes o mensajeros. Filtro con texto y más. Se ignora rsocdir_nom
+///     rsocdir_nom: Se ignora si rsocdir_cod tiene algún valor para evitar incoherencias
+///         -Dirs. comunes y mensajeros: Se rellena si rsocdir_cod es null, se ignora en caso contrario
+///         -Dirs. otros: Obligatorio. Admite valores nulos y los trata como cadenas vacías
+///     dir: Dirs. comunes y mensajeros: se ignora
+///         -Dirs. otros: Obligatorio. Admite valores nulos y los trata como cadenas vacías
+///     cod_postal: null o no incluido: se rellena en memoria con el de población ese método incluirá población al inicio de la operación
+///         -Dirs. comunes y mensajeros: se ignora
+///         -Dirs. otros: Opcional. Teniendo valor se actualizan solo con población (por medio de una validación). Admite valores nulos y los trata como cadenas vacías
+///             Si cambia poblac_cod, se tiene que cambiar este código en la misma operación, ya que al ser inconsistentes peta
+///     poblac_*: Filtro de selección cruzado teniendo en cuenta: cod postal, población, provincia y país
+///         -Dirs. comunes y mensajeros: se ignora
+///         -Dirs. otros: Obligatorios (excepto en envío a mensajero)
+///     telefono: Dirs. comunes y mensajeros: se ignora
+///         -Dirs. otros: Opcional. Admite valores nulos y los trata como cadenas vacías
+///     email: Dirs. comunes y mensajeros: se ignora
+///         -Dirs. otros: Opcional. Dato incluido  en { } para que un cambio de valor a nulo lo interprete como un borrado. Admite valores nulos y los trata como cadenas vacías
+///     telefax: Dirs. comunes y mensajeros: se ignora
+///         -Dirs. otros: Opcional. Admite valores nulos y los trata como cadenas vacías
+/// </remarks>
+public interface IDireccionesOfertaVentaActualiza
+{
+    /// <param name="p_empgrupo_cod">
+    /// Código de EMPGRUPO
+    /// </param>
+    /// <param name="p_emp_cod">
+    /// Código de EMP
+    /// </param>
+    /// <param name="p_ggofetip_cod">
+    /// Tipo de oferta
+    /// </param>
+    /// <param name="p_n_ofe">
+    /// Número de oferta
+    /// </param>
+    /// <param name="p_n_revision">
+    /// Número de la revisión de la oferta
+    /// </param>
+    /// <param name="p_tipo">
+    /// Tipo de dirección FAC o ENV
+    /// (excepto Env, se manda un mensaje descriptivo en la exception)
+    /// </param>
+    /// <param name="p_peticion">
+    /// JSON patch operación.
+    /// </param>
+
+    Direccion Ejecuta(
+        string p_empgrupo_cod,
+        string p_emp_cod,
+        string p_ggofetip_cod,
+        int p_n_ofe,
+        int p_n_revision,
+        Tipo p_tipo,
+        JsonPatchOperacion[] p_peticion);
+    
+    /// <summary>
+    /// Enum
+    /// </summary>
+    public enum Tipo
+    {
+        /// <summary>
+        /// FAC
+        /// </summary>
+        [EnumMember(Value = "FAC")]
+        Fac,
+        /// <summary>
+        /// ENV
+        /// </summary>
+        [EnumMember(Value = "ENV")]
+        Env
+    }
+
+    /// <summary>
+    /// Records
+    /// </summary>
+    public class Direccion
+    {
+        /// <summary>
+        /// Código de dirección
+        /// </summary>
+        public string? Rsocdir_cod { get; init; }
+        /// <summary>
+        /// Nombre (evitar enviar nulos, utilizar una cadena vacía en su defecto)
+        /// </summary>
+        public string Rsocdir_nom { get; init; }
+        /// <summary>
+        /// Dirección (evitar enviar nulos, utilizar una cadena vacía en su defecto)
+        /// </summary>
+        public string Dir { get; init; }
+        /// <summary>
+        /// Código postal (evitar enviar nulos, utilizar una cadena vacía en su defecto)
+        /// </summary>
+        public string? Cod_postal { get; init; }
+        /// <summary>
+        /// Código de la población
+        /// </summary>
+        public string Poblac_cod { get; init; }
+        /// <summary>
+        /// Nombre de la población
+        /// </summary>
+        public string Poblac_nom { get; init; }
+        /// <summary>
+        /// Código de la provincia
+        /// </summary>
+        public string Provi_cod { get; init; }
+        /// <summary>
+        /// Nombre de la provincia
+        /// </summary>
+        public string Provi_nom { get; init; }
+        /// <summary>
+        /// Código de país
+        /// </summary>
+        public string Paises_cod { get; init; }
+        /// <summary>
+        /// Nombre del país
+        /// </summary>
+        public string Paises_nom { get; init; }
+        /// <summary>
+        /// Teléfono (evitar enviar nulos, utilizar una cadena vacía en su defecto)
+        /// </summary>
+        public string? Telefono { get; init; }
+        /// <summary>
+        /// Email (evitar enviar nulos, utilizar una cadena vacía en su defecto)
+        /// </summary>
+        public string? Email { get; init; }
+        /// <summary>
+        /// Fax (evitar enviar nulos, utilizar una cadena vacía en su defecto)
+        /// </summary>
+        public string? Telefax { get; init; }
+
+        public Direccion(
+            string? p_rsocdir_cod,
+            string p_rsocdir_nom,
+            string p_dir,
+            string? p_cod_postal,
+            string p_poblac_cod,
+            string p_poblac_nom,
+            string p_provi_cod,
+            string p_provi_nom,
+            string p_paises_cod,
+            string p_paises_nom,
+            string? p_telefono,
+            string? p_email,
+            string? p_telefax)
+        {
+            Rsocdir_cod = p_rsocdir_cod;
+            Rsocdir_nom = p_rsocdir_nom;
+            Dir = p_dir;
+            Cod_postal = p_cod_postal;
+            Poblac_cod = p_poblac_cod;
+            Poblac_nom = p_poblac_nom;
+            Provi_cod = p_provi_cod;
+            Provi_nom = p_provi_nom;
+            Paises_cod = p_paises_cod;
+            Paises_nom = p_paises_nom;
+            Telefono = p_telefono;
+            Email = p_email;
+            Telefax = p_telefax;
+        }
+
+        public void Deconstruct(
+            out string? p_rsocdir_cod,
+            out string p_rsocdir_nom,
+            out string p_dir,
+            out string? p_cod_postal,
+            out string p_poblac_cod,
+            out string p_poblac_nom,
+            out string p_provi_cod,
+            out string p_provi_nom,
+            out string p_paises_cod,
+            out string p_paises_nom,
+            out string? p_telefono,
+            out string? p_email,
+            out string? p_telefax)
+        {
+            p_rsocdir_cod = Rsocdir_cod;
+            p_rsocdir_nom = Rsocdir_nom;
+            p_dir = Dir;
+            p_cod_postal = Cod_postal;
+            p_poblac_cod = Poblac_cod;
+            p_poblac_nom = Poblac_nom;
+            p_provi_cod = Provi_cod;
+            p_provi_nom = Provi_nom;
+            p_paises_cod = Paises_cod;
+            p_paises_nom = Paises_nom;
+            p_telefono = Telefono;
+            p_email = Email;
+            p_telefax = Telefax;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Dalrazo.Filtros;
+
+using System.Collections.Generic;
+
+namespace Dalrazo.Api.Abstracciones.B2B.Repositorios;
+
+public interface IRepositorioDeAlmacenes
+{
+    public record Almacen(string Cod, string Descrip);
+
+    public IEnumerable<Almacen> DameLista(string p_empgrupo_cod, Condicion p_filtros, Ordenacion p_orden, int? p_pagina, int? p_elementos);
+}

@@ -1,0 +1,7 @@
+namespace Dalrazo.Api.Abstracciones.B2B.Repositorios
+{
+    public partial interface IRepositorioDeFiltrosAlbaranVenta
+    {
+        public record Valor(string Cod, string Descrip, string Padre);
+    }
+}

@@ -1,0 +1,229 @@
+using System;
+using Dalrazo.Filtros;
+using System.Runtime.Serialization;
+
+namespace Dalrazo.Api.Abstracciones.B2B.CasosDeUso.AlbaranesVenta;
+
+public interface IAlbaranesVentaDameLista
+{
+    Resultados Ejecuta(
+        string p_empgrupo_cod,
+        string p_emp_cod,
+
+        Condicion p_filtros,
+        Ordenacion p_orden,
+        int? p_pagina,
+        int? p_elementos);
+
+    public class Resultados
+    {
+        public ResultadosAlbaran[] Resultado { get; init; }
+        public int? Pagina_primera { get; init; }
+        public int? Pagina_anterior { get; init; }
+        public int? Pagina_siguiente { get; init; }
+        public int? Pagina_ultima { get; init; }
+
+        public Resultados(
+            ResultadosAlbaran[] p_resultado,
+            int? p_pagina_primera,
+            int? p_pagina_anterior,
+            int? p_pagina_siguiente,
+            int? p_pagina_ultima)
+        {
+            Resultado = p_resultado;
+            Pagina_primera = p_pagina_primera;
+            Pagina_anterior = p_pagina_anterior;
+            Pagina_siguiente = p_pagina_siguiente;
+            Pagina_ultima = p_pagina_ultima;
+        }
+
+        public void Deconstruct(
+            out ResultadosAlbaran[] p_resultado,
+            out int? p_pagina_primera,
+            out int? p_pagina_anterior,
+            out int? p_pagina_siguiente,
+            out int? p_pagina_ultima)
+        {
+            p_resultado = Resultado;
+            p_pagina_primera = Pagina_primera;
+            p_pagina_anterior = Pagina_anterior;
+            p_pagina_siguiente = Pagina_siguiente;
+            p_pagina_ultima = Pagina_ultima;
+        }
+
+        public class ResultadosAlbaran
+        {
+            public string Ggalbtip_cod { get; init; }
+            public string Ggalbtip_des { get; init; }
+            public int N_albaran { get; init; }
+            public int Ggclipr_cod { get; init; }
+            public string Ggclipr_nom { get; init; }
+            public int? Gvagente_cod { get; init; }
+            public string Gvagente_nom { get; init; }
+            public DateTime F_albaran { get; init; }
+            public string Ggestado_cod { get; init; }
+            public string Ggestado_des { get; init; }
+            public string Rsocial_cod { get; init; }
+            public string Rsocial_nom { get; init; }
+            public string Ggmenvio_cod { get; init; }
+            public string Ggmenvio_des { get; init; }
+            public AlbaranPortPag Portpag { get; init; }
+            public string Atte { get; init; }
+            public string Monedas_cod { get; init; }
+            public string Monedas_des { get; init; }
+
+            public decimal Importe_lineas { get; init; }
+            public decimal Importe_dto { get; init; }
+            public decimal Importe_impu { get; init; }
+            public decimal Importe_total { get; init; }
+            public string Hist_sn { get; init; }
+            public string Su_ref_albaran { get; init; }
+            public string ClasifCli1 { get; init; }
+            public string ClasifCli2 { get; init; }
+            public string ClasifCli3 { get; init; }
+            public string Comentario { get; init; }
+            public decimal Importe_rec { get; init; }
+            public string Monedas_iso { get; init; }
+
+            public ResultadosAlbaran(
+                string p_ggalbtip_cod,
+                string p_ggalbtip_des,
+                int p_n_albaran,
+                int p_ggclipr_cod,
+                string p_ggclipr_nom,
+                int? p_gvagente_cod,
+                string p_gvagente_nom,
+                DateTime p_f_albaran,
+                string p_ggestado_cod,
+                string p_ggestado_des,
+                string p_rsocial_cod,
+                string p_rsocial_nom,
+                string p_ggmenvio_cod,
+                string p_ggmenvio_des,
+                AlbaranPortPag p_portpag,
+                string p_atte,
+                string p_monedas_cod,
+                string p_monedas_des,
+                decimal p_importe_lineas,
+                decimal p_importe_dto,
+                decimal p_importe_impu,
+                decimal p_importe_total,
+                string p_hist_sn,
+                string p_su_ref_albaran,
+                string p_clasifCli1,
+                string p_clasifCli2,
+                string p_clasifCli3,
+                string p_comentario,
+                decimal p_importe_rec,
+                string p_monedas_iso)
+            {
+                Ggalbtip_cod = p_ggalbtip_cod;
+                Ggalbtip_des = p_ggalbtip_des;
+                N_albaran = p_n_albaran;
+                Ggclipr_cod = p_ggclipr_cod;
+                Ggclipr_nom = p_ggclipr_nom;
+                Gvagente_cod = p_gvagente_cod;
+                Gvagente_nom = p_gvagente_nom;
+                F_albaran = p_f_albaran;
+                Ggestado_cod = p_ggestado_cod;
+                Ggestado_des = p_ggestado_des;
+                Rsocial_cod = p_rsocial_cod;
+                Rsocial_nom = p_rsocial_nom;
+                Ggmenvio_cod = p_ggmenvio_cod;
+                Ggmenvio_des = p_ggmenvio_des;
+                Portpag = p_portpag;
+                Atte = p_atte;
+                Monedas_cod = p_monedas_cod;
+                Monedas_des = p_monedas_des;
+                Importe_lineas = p_importe_lineas;
+                Importe_dto = p_importe_dto;
+                Importe_impu = p_importe_impu;
+                Importe_total = p_importe_total;
+                Hist_sn = p_hist_sn;
+                Su_ref_albaran = p_su_ref_albaran;
+                ClasifCli1 = p_clasifCli1;
+                ClasifCli2 = p_clasifCli2;
+                ClasifCli3 = p_clasifCli3;
+                Comentario = p_comentario;
+                Importe_rec = p_importe_rec;
+                Monedas_iso = p_monedas_iso;
+            }
+
+            public void Deconstruct(
+                out string p_ggalbtip_cod,
+                out string p_ggalbtip_des,
+                out int p_n_albaran,
+                out int p_ggclipr_cod,
+                out string p_ggclipr_nom,
+                out int? p_gvagente_cod,
+                out string p_gvagente_nom,
+                out DateTime p_f_albaran,
+                out string p_ggestado_cod,
+                out string p_ggestado_des,
+                out string p_rsocial_cod,
+                out string p_rsocial_nom,
+                out string p_ggmenvio_cod,
+                out string p_ggmenvio_des,
+                out AlbaranPortPag p_portpag,
+                out string p_atte,
+                out string p_monedas_cod,
+                out string p_monedas_des,
+                out decimal p_importe_lineas,
+                out decimal p_importe_dto,
+                out decimal p_importe_impu,
+                out decimal p_importe_total,
+                out string p_hist_sn,
+                out string p_su_ref_albaran,
+                out string p_clasifCli1,
+                out string p_clasifCli2,
+                out string p_clasifCli3,
+                out string p_comentario,
+                out decimal p_importe_rec,
+                out string p_monedas_iso)
+            {
+                p_ggalbtip_cod = Ggalbtip_cod;
+                p_ggalbtip_des = Ggalbtip_des;
+                p_n_albaran = N_albaran;
+                p_ggclipr_cod = Ggclipr_cod;
+                p_ggclipr_nom = Ggclipr_nom;
+                p_gvagente_cod = Gvagente_cod;
+                p_gvagente_nom = Gvagente_nom;
+                p_f_albaran = F_albaran;
+                p_ggestado_cod = Ggestado_cod;
+                p_ggestado_des = Ggestado_des;
+                p_rsocial_cod = Rsocial_cod;
+                p_rsocial_nom = Rsocial_nom;
+                p_ggmenvio_cod = Ggmenvio_cod;
+                p_ggmenvio_des = Ggmenvio_des;
+                p_portpag = Portpag;
+                p_atte = Atte;
+                p_monedas_cod = Monedas_cod;
+                p_monedas_des = Monedas_des;
+                p_importe_lineas = Importe_lineas;
+                p_importe_dto = Importe_dto;
+                p_importe_impu = Importe_impu;
+                p_importe_total = Importe_total;
+                p_hist_sn = Hist_sn;
+                p_su_ref_albaran = Su_ref_albaran;
+                p_clasifCli1 = ClasifCli1;
+                p_clasifCli2 = ClasifCli2;
+                p_clasifCli3 = ClasifCli3;
+                p_comentario = Comentario;
+                p_importe_rec = Importe_rec;
+                p_monedas_iso = Monedas_iso;
+            }
+
+            public enum AlbaranPortPag
+            {
+                [EnumMember(Value = "PAGADOS")]
+                Pagados,
+                [EnumMember(Value = "DEBIDOS")]
+                Debidos,
+                [EnumMember(Value = "CARGADOS")]
+                Cargados,
+                [EnumMember(Value = "SIN-DETERMINAR")]
+                Sin_determinar,
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dalrazo.Api.Abstracciones.B2B.Servicios;
+
+public interface IGeneradorIndices
+{
+  void CrearIndice();
+}

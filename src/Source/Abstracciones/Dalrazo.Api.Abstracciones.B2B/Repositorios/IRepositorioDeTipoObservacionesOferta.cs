@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using Dalrazo.Filtros;
+
+namespace Dalrazo.Api.Abstracciones.B2B.Repositorios;
+
+public interface IRepositorioDeTipoObservacionesOferta
+{
+    IEnumerable<TipoObsrvacionOferta> DameLista(Condicion p_condicion, Ordenacion p_orden, int? p_pagina, int? p_elementos);
+
+    public record TipoObsrvacionOferta(string Cod, string Descrip);
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using Dalrazo.Filtros;
+
+namespace Dalrazo.Api.Abstracciones.B2B.Repositorios;
+
+public interface IRepositorioDeTiposClasificacionArticulo
+{
+    IEnumerable<TipoClasificacionArticulo> DameLista(Condicion p_condicion, Ordenacion p_orden, int? p_pagina, int? p_elementos);
+
+    public record TipoClasificacionArticulo(string Cod, string Descrip, string Codlibre_sn, string Num_sn, int N_digitos, int? N_decim, string Gaclatip_pad);
+}
