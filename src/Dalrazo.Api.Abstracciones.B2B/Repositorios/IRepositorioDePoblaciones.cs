@@ -1,4 +1,3 @@
-using Dalrazo.Core.Impresion;
 using Dalrazo.Filtros;
 
 namespace Dalrazo.Api.Abstracciones.B2B.Repositorios

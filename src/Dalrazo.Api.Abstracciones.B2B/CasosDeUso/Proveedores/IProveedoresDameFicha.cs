@@ -1,5 +1,4 @@
 using System;
-using Dalrazo.Core.Modelos;
 
 namespace Dalrazo.Api.Abstracciones.B2B.CasosDeUso.Proveedores;
 

@@ -1,8 +1,8 @@
 using System.Runtime.Serialization;
-using Modelos = Dalrazo.Modelos;
 using static Dalrazo.Api.Abstracciones.B2B.CasosDeUso.PedidosVenta.IPedidosVentaCrea;
 
 namespace Dalrazo.Api.Abstracciones.B2B.CasosDeUso.PedidosVenta;
+using Modelos = Dalrazo.Modelos;
 
 public interface IPedidosVentaCrea {
   Pedido Ejecuta(

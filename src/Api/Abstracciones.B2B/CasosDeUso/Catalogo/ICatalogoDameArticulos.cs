@@ -1,5 +1,4 @@
 using Dalrazo.Filtros;
-using Dalrazo.Modelos.Excepciones;
 using System;
 using System.Runtime.Serialization;
 using System.Text.Json.Serialization;

@@ -1,4 +1,3 @@
-using Dalrazo.Modelos.Excepciones;
 using System;
 using System.Text.Json.Serialization;
 

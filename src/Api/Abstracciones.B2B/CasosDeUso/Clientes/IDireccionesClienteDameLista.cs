@@ -1,6 +1,5 @@
 using Dalrazo.Filtros;
 using Dalrazo.Modelos;
-using Dalrazo.Modelos.Excepciones;
 using System;
 using System.Text.Json.Serialization;
 
