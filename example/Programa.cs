@@ -10,6 +10,12 @@ public static class Programa
 {
     public static void Main(string[] p_args)
     {
+        if (p_args.Length < 3)
+        {
+            Console.Error.WriteLine("Uso: <perfil> <codigo> <email>, p. ej. C 4300 ana@example.com");
+            Environment.ExitCode = 1;
+            return;
+        }
         var usuario = new UsuarioDePeticion(null, new Email(p_args[2]), p_args[0], p_args[2], int.Parse(p_args[1]));
         Console.WriteLine($"Perfil {usuario.Perfil}: cliente {usuario.Ggclipr_cod?.ToString() ?? "-"}, agente {usuario.Gvagente_cod?.ToString() ?? "-"}");
 
