@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Modelos = Dalrazo.Modelos;
 using static Dalrazo.Api.Abstracciones.B2B.CasosDeUso.PedidosVenta.IPedidosVentaCopia;
 
 namespace Dalrazo.Api.Abstracciones.B2B.CasosDeUso.PedidosVenta;
